@@ -146,10 +146,10 @@ namespace hGrapher
                 y = Convert.ToDouble(lines[i].Split('\t')[1]);                      
                 list.Add(x, y);                          
             }
-            // The legend name drops everything after the first dot, so C:\data\run1.txt gives
-            // run1. Each load takes the next rotator color and symbol, so reloading a slot changes
-            // its look.
-            curve = zgc.GraphPane.AddCurve(Path.GetFileName(openFileDialog1.FileName.ToString().Split('.')[0]),
+            // The legend name is the file's name up to its first dot, so C:\my.data\run1.v2.txt
+            // gives run1. Each load takes the next rotator color and symbol, so reloading a slot
+            // changes its look.
+            curve = zgc.GraphPane.AddCurve(Path.GetFileName(openFileDialog1.FileName.ToString()).Split('.')[0],
             list, rotator.NextColor, rotator.NextSymbol);
             // Rescale to fit the new points before the redraw.
             zgc.AxisChange();
