@@ -131,19 +131,30 @@ namespace hGrapher
             }
             else
             {
+                openFileDialog1.Dispose();
                 // Redraw so the removal above shows even when no file is chosen.
                 zgc.AxisChange();
                 zgc.Invalidate();
                 return;
             }
-            // Each line must be a number, a tab, then a number. A blank line or one without a tab
-            // throws, leaving the points read so far in the list and no curve added.
+            // Each line must be a number, a tab, then a number. Any other line, such as a blank one,
+            // stops the load with a message and leaves the slot empty.
             for (int i = 0; i < lines.Length; i++)
             {
-                
-                
-                x = Convert.ToDouble(lines[i].Split('\t')[0]);                
-                y = Convert.ToDouble(lines[i].Split('\t')[1]);                      
+                try
+                {
+                    x = Convert.ToDouble(lines[i].Split('\t')[0]);
+                    y = Convert.ToDouble(lines[i].Split('\t')[1]);
+                }
+                catch (Exception ex) when (ex is FormatException || ex is IndexOutOfRangeException || ex is OverflowException)
+                {
+                    list.Clear();
+                    zgc.AxisChange();
+                    zgc.Invalidate();
+                    MessageBox.Show("Line " + (i + 1) + " is not a number, a tab, then a number.", Path.GetFileName(openFileDialog1.FileName));
+                    openFileDialog1.Dispose();
+                    return;
+                }
                 list.Add(x, y);                          
             }
             // The legend name is the file's name up to its first dot, so C:\my.data\run1.v2.txt
@@ -151,6 +162,7 @@ namespace hGrapher
             // changes its look.
             curve = zgc.GraphPane.AddCurve(Path.GetFileName(openFileDialog1.FileName.ToString()).Split('.')[0],
             list, rotator.NextColor, rotator.NextSymbol);
+            openFileDialog1.Dispose();
             // Rescale to fit the new points before the redraw.
             zgc.AxisChange();
             zgc.Invalidate();

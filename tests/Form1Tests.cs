@@ -51,22 +51,29 @@ namespace hGrapher.Tests
 
         /// <summary>
         /// Clicks an Open File button and answers its modal dialog with the path, or cancels it
-        /// when the path is null.
+        /// when the path is null. Closes any message box that follows and returns its caption.
         /// </summary>
-        void Open(string button, string path)
+        string Open(string button, string path)
         {
+            string caption = null;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.Visible);
                 if (dialog == null)
                 {
                     return;
                 }
-                timer.Stop();
+                ComboBox name = dialog.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (name == null)
+                {
+                    caption = dialog.Text;
+                    dialog.Close();
+                    return;
+                }
                 if (path != null)
                 {
-                    dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                    name.Text = path;
                 }
                 dialog.Controls.OfType<Button>().First(b => b.Text == (path == null ? "Cancel" : "Open")).PerformClick();
             };
@@ -79,6 +86,7 @@ namespace hGrapher.Tests
             {
                 timer.Dispose();
             }
+            return caption;
         }
 
         static string[] Points(CurveItem curve)
@@ -157,11 +165,17 @@ namespace hGrapher.Tests
         }
 
         [Fact]
-        public void LineWithoutTabThrowsAndAddsNoCurve()
+        public void BadLineShowsMessageAndLeavesSlotEmpty()
         {
-            string path = Write("bad.txt", "1\t1", "2");
-            Assert.Throws<IndexOutOfRangeException>(() => Open("AddCurve1", path));
-            Assert.Empty(Pane.CurveList);
+            string[] bad = { "", "2", "2\t1e999" };
+            foreach (string line in bad)
+            {
+                Open("AddCurve1", Write("good.txt", "1\t1"));
+                Assert.Equal("bad.txt", Open("AddCurve1", Write("bad.txt", "1\t1", line)));
+                Assert.Empty(Pane.CurveList);
+            }
+            Open("AddCurve1", Write("good.txt", "3\t3"));
+            Assert.Equal(new[] { "3,3" }, Points(Pane.CurveList["good"]));
         }
     }
 }
