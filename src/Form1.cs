@@ -84,9 +84,9 @@ namespace hGrapher
         /// <param name="e"></param>
         private void buttonUpdateGraphName_Click(object sender, EventArgs e)
         {
-            zgc.GraphPane.Title.Text = Convert.ToString(textBoxNameOfGraph.Text);
-            zgc.GraphPane.XAxis.Title.Text = Convert.ToString(textBoxXaxisName.Text);
-            zgc.GraphPane.YAxis.Title.Text = Convert.ToString(textBoxYaxisName.Text);
+            zgc.GraphPane.Title.Text = textBoxNameOfGraph.Text;
+            zgc.GraphPane.XAxis.Title.Text = textBoxXaxisName.Text;
+            zgc.GraphPane.YAxis.Title.Text = textBoxYaxisName.Text;
             // Recompute axes and layout for the new titles before queuing the repaint.
             zgc.AxisChange();
             zgc.Invalidate();
@@ -127,7 +127,7 @@ namespace hGrapher
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 //read the file line by line
-                lines = File.ReadAllLines(openFileDialog1.FileName.ToString());
+                lines = File.ReadAllLines(openFileDialog1.FileName);
             }
             else
             {
@@ -160,7 +160,7 @@ namespace hGrapher
             // The legend name is the file's name up to its first dot, so C:\my.data\run1.v2.txt
             // gives run1. Each load takes the next rotator color and symbol, so reloading a slot
             // changes its look.
-            curve = zgc.GraphPane.AddCurve(Path.GetFileName(openFileDialog1.FileName.ToString()).Split('.')[0],
+            curve = zgc.GraphPane.AddCurve(Path.GetFileName(openFileDialog1.FileName).Split('.')[0],
             list, rotator.NextColor, rotator.NextSymbol);
             openFileDialog1.Dispose();
             // Rescale to fit the new points before the redraw.
